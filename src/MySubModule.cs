@@ -1,0 +1,15 @@
+using HarmonyLib;
+using TaleWorlds.Core;
+using TaleWorlds.MountAndBlade;
+
+namespace RealisticScouting
+{
+	public class MySubModule : MBSubModuleBase
+	{
+		protected override void OnSubModuleLoad()
+		{
+			var harmony = new Harmony("RealisticScouting");
+			harmony.PatchAll();
+		}
+	}
+}
