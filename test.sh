@@ -1,0 +1,1 @@
+dotnet run example.cs 99 | grep -x 'Alerted: False'
