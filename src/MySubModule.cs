@@ -8,8 +8,7 @@ namespace RealisticScouting
 	{
 		protected override void OnSubModuleLoad()
 		{
-			var harmony = new Harmony("RealisticScouting");
-			harmony.PatchAll();
+			new Harmony("RealisticScouting").PatchAll();
 		}
 	}
 }
